@@ -1,0 +1,5 @@
+namespace App.Instances
+{
+	/// <summary>Arguments of a StatusChangedHandler call.</summary>
+	public class StatusChangedEventArgs : System.EventArgs { }
+}
